@@ -76,6 +76,7 @@ namespace Farmer.Tests
 		{
 			Form1 main = ShowMain();
 			Setting3 page = Open<Setting3>(main, "button1");
+			// A click sets CheckState; under Mono, setting Checked alone raises no CheckStateChanged.
 			foreach (bool go in new[] { true, false })
 			{
 				Find<RadioButton>(page, go ? "radioButton1" : "radioButton2").PerformClick();
