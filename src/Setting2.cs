@@ -15,14 +15,14 @@ namespace Farmer
 		Form1 f1;
 
 		/// <summary>
-		/// obj1 must be a MyData and obj2 a Form1, as for Setting3, whose page stays open beneath
+		/// myData must be a MyData and form1 a Form1, as for Setting3, whose page stays open beneath
 		/// this one and repaints in the test mode's colour when this one closes.
 		/// </summary>
-		public Setting2(Object obj1, Object obj2)
+		public Setting2(Object myData, Object form1)
 		{
 			InitializeComponent();
-			this.data = (_MyData.MyData)obj1;
-			this.f1 = (Form1)obj2;
+			this.data = (_MyData.MyData)myData;
+			this.f1 = (Form1)form1;
 			checkBox1.Checked = data.getTestMode();
 		}
 

@@ -35,14 +35,14 @@ namespace Farmer
 			InitializeComponent();
 		}
 		/// <summary>
-		/// obj1 must be a MyData and obj2 a Form1, or the casts throw. Only this constructor sets
+		/// myData must be a MyData and form1 a Form1, or the casts throw. Only this constructor sets
 		/// data, which every handler and Paint depend on.
 		/// </summary>
-		public Setting3(Object obj1, Object obj2)
+		public Setting3(Object myData, Object form1)
 		{
 			InitializeComponent();
-			this.data = (_MyData.MyData)obj1;
-			this.f1 = (Form1)obj2;
+			this.data = (_MyData.MyData)myData;
+			this.f1 = (Form1)form1;
 			// checkBox2 starts unchecked, so only the true branch raises CheckStateChanged and
 			// writes back to data.
 			if (data.getBurnInAlarm())
