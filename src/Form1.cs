@@ -21,8 +21,7 @@ namespace Farmer
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
-			Setting3 a = new Setting3(this.data, this);
-			a.Show();
+			new Setting3(this.data, this).Show();
 		}
 
 		protected override void Dispose(bool disposing)

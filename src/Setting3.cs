@@ -87,9 +87,7 @@ namespace Farmer
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
-			Setting2 a = new Setting2(this.data, this.f1);
-			a.Show();
-			
+			new Setting2(this.data, this.f1).Show();
 		}
 
 		private void radioButton1_CheckedChanged(object sender, EventArgs e)
